@@ -12,8 +12,7 @@ namespace TransactionTest
         public void AddInfoTest()
         {
             UserInfoClient.UserInfoClient client = new UserInfoClient.UserInfoClient();
-            int i = client.AddInfo();
-            Assert.AreEqual(0, i);
+            Assert.AreEqual(0, client.AddInfo());
         }
 
         /// <summary>
